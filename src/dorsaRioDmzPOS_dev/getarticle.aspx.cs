@@ -1,0 +1,39 @@
+using System;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Web.UI.HtmlControls;
+using MySql.Data.MySqlClient;
+
+public class GetArticle : System.Web.UI.Page
+{
+    protected HtmlGenericControl feedTitle;
+    protected Label lblCreateDate;
+    protected Label lblCreateBy;
+    protected HtmlGenericControl feedDetail;
+    protected HtmlForm form1;
+
+    POSMySQL.POSControl.CDBUtil dbUtil = new POSMySQL.POSControl.CDBUtil();
+    MySqlConnection conn = new MySqlConnection();
+    protected void Page_Load(object sender, EventArgs e)
+    {
+        conn = dbUtil.EstablishConnection();
+        int contentId = 0;
+        if (Request.Params.Get("ContentID") != null)
+        {
+            contentId = Convert.ToInt16(Request.Params.Get("ContentID"));
+        }
+
+        POSFeed.FeedControl article = new POSFeed.FeedControl();
+        POSFeed.FeedModel feedController = article.GetFeedDetail(dbUtil, conn,contentId );
+        feedTitle.InnerHtml = feedController.Title;
+        feedDetail.InnerHtml = feedController.Detail.ToString();
+        //Staffs
+        InventoryStockCount.Staffs staffs = new InventoryStockCount.Staffs();
+        staffs.StaffsInfo(dbUtil, conn, feedController.InsertStaff);
+        lblCreateBy.Text = staffs.StaffFirstName + " " + staffs.StaffLastName;
+        lblCreateDate.Text = feedController.CreateDate.ToShortDateString();
+    }
+}
