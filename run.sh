@@ -9,4 +9,4 @@ a2enmod mod_mono_auto
 echo MonoTargetFramework 4.0 > /etc/apache2/conf-enabled/mono.conf
 cp -rT . /var/www/html/pos
 service apache2 restart
-curl -f localhost/pos/getarticle.aspx
+curl -f localhost/pos/getarticle.aspx?ContentID=40000

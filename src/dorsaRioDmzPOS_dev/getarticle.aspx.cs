@@ -19,11 +19,11 @@ public class GetArticle : System.Web.UI.Page
     MySqlConnection conn = new MySqlConnection();
     protected void Page_Load(object sender, EventArgs e)
     {
-        conn = dbUtil.EstablishConnection();
+        using MySqlConnection c = conn = dbUtil.EstablishConnection();
         int contentId = 0;
         if (Request.Params.Get("ContentID") != null)
         {
-            contentId = Convert.ToInt16(Request.Params.Get("ContentID"));
+            int.TryParse(Request.Params.Get("ContentID"), out contentId);
         }
 
         POSFeed.FeedControl article = new POSFeed.FeedControl();
