@@ -26,14 +26,14 @@ public class GetArticle : System.Web.UI.Page
             int.TryParse(Request.Params.Get("ContentID"), out contentId);
         }
 
-        POSFeed.FeedControl article = new POSFeed.FeedControl();
-        POSFeed.FeedModel feedController = article.GetFeedDetail(dbUtil, conn,contentId );
-        feedTitle.InnerHtml = feedController.Title;
-        feedDetail.InnerHtml = feedController.Detail.ToString();
+        POSFeed.FeedControl feedController = new POSFeed.FeedControl();
+        POSFeed.FeedModel article = feedController.GetFeedDetail(dbUtil, conn,contentId );
+        feedTitle.InnerHtml = article.Title;
+        feedDetail.InnerHtml = article.Detail.ToString();
         //Staffs
         InventoryStockCount.Staffs staffs = new InventoryStockCount.Staffs();
-        staffs.StaffsInfo(dbUtil, conn, feedController.InsertStaff);
+        staffs.StaffsInfo(dbUtil, conn, article.InsertStaff);
         lblCreateBy.Text = staffs.StaffFirstName + " " + staffs.StaffLastName;
-        lblCreateDate.Text = feedController.CreateDate.ToShortDateString();
+        lblCreateDate.Text = article.CreateDate.ToShortDateString();
     }
 }
