@@ -29,7 +29,7 @@ public class GetArticle : System.Web.UI.Page
         POSFeed.FeedControl feedController = new POSFeed.FeedControl();
         POSFeed.FeedModel article = feedController.GetFeedDetail(dbUtil, conn,contentId );
         feedTitle.InnerHtml = article.Title;
-        feedDetail.InnerHtml = article.Detail.ToString();
+        feedDetail.InnerHtml = article.Detail;
         //Staffs
         InventoryStockCount.Staffs staffs = new InventoryStockCount.Staffs();
         staffs.StaffsInfo(dbUtil, conn, article.InsertStaff);
